@@ -1,0 +1,151 @@
+namespace TToolsCOMLib
+{
+    using System.Runtime.InteropServices;
+    using System.Runtime.CompilerServices;
+    
+    
+    /// <summary>
+    /// COM event (source) interface the component calls on connected sinks. IsIDispatch means calls
+    /// arrive through IDispatch::Invoke by DispId, so the DispIds below, not member order or names,
+    /// must match the type library. Changing the GUID breaks connection-point lookup.
+    /// </summary>
+    [GuidAttribute("E386B5B6-959F-46D8-95F6-D6617C160060")]
+    [TypeLibTypeAttribute(4096)]
+    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImportAttribute()]
+    public interface _ITToolsAppEvents
+    {
+        
+        /// <summary>
+        /// InternalCall with no body is required on ComImport members, because the runtime supplies
+        /// the dispatch. Adding a managed body would not compile.
+        /// </summary>
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        [DispIdAttribute(1)]
+        void OnProjectLoaded([InAttribute()] [MarshalAsAttribute(UnmanagedType.IDispatch)] object pPrjDisp);
+
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        [DispIdAttribute(2)]
+        void OnSessionStarted([InAttribute()] [ComAliasNameAttribute("TToolsCOMLib.INT_PTR")] long sess);
+
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        [DispIdAttribute(3)]
+        void OnSessionEnded([InAttribute()] [ComAliasNameAttribute("TToolsCOMLib.INT_PTR")] long sess, [InAttribute()] int lRes);
+
+        /// <summary>
+        /// bPercent is a byte, so the range is 0 to 255. The shown code does not clamp it to 100.
+        /// </summary>
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        [DispIdAttribute(4)]
+        void OnSessionProgress([InAttribute()] [ComAliasNameAttribute("TToolsCOMLib.INT_PTR")] long sess, [InAttribute()] byte bPercent);
+
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        [DispIdAttribute(5)]
+        void OnSessionStatus([InAttribute()] [ComAliasNameAttribute("TToolsCOMLib.INT_PTR")] long sess, [InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string bstrText);
+    }
+    
+    /// <summary>
+    /// Delegates are ComVisible(false) because they exist only for managed event wiring and are
+    /// never exposed to COM. Each signature must mirror its interface method exactly.
+    /// </summary>
+    [ComVisibleAttribute(false)]
+    public delegate void _ITToolsAppEvents_OnProjectLoadedEventHandler([InAttribute()] [MarshalAsAttribute(UnmanagedType.IDispatch)] object pPrjDisp);
+    
+    [ComVisibleAttribute(false)]
+    public delegate void _ITToolsAppEvents_OnSessionEndedEventHandler([InAttribute()] [ComAliasNameAttribute("TToolsCOMLib.INT_PTR")] long sess, [InAttribute()] int lRes);
+    
+    [ComVisibleAttribute(false)]
+    public delegate void _ITToolsAppEvents_OnSessionProgressEventHandler([InAttribute()] [ComAliasNameAttribute("TToolsCOMLib.INT_PTR")] long sess, [InAttribute()] byte bPercent);
+    
+    [ComVisibleAttribute(false)]
+    public delegate void _ITToolsAppEvents_OnSessionStartedEventHandler([InAttribute()] [ComAliasNameAttribute("TToolsCOMLib.INT_PTR")] long sess);
+    
+    [ComVisibleAttribute(false)]
+    public delegate void _ITToolsAppEvents_OnSessionStatusEventHandler([InAttribute()] [ComAliasNameAttribute("TToolsCOMLib.INT_PTR")] long sess, [InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string bstrText);
+    
+    [GuidAttribute("E44C62E2-C57F-4FE6-98DB-E975115A8546")]
+    [TypeLibTypeAttribute(4096)]
+    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImportAttribute()]
+    public interface _ISelvatroCommandEvents
+    {
+        
+        /// <summary>
+        /// The second argument is optional and marshalled as a VARIANT. When the source omits it,
+        /// the handler receives System.Reflection.Missing.Value rather than null.
+        /// </summary>
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        [DispIdAttribute(1)]
+        void OnExecute([InAttribute()] [MarshalAsAttribute(UnmanagedType.IDispatch)] object __MIDL___ISelvatroCommandEvents0000, [InAttribute()] [OptionalAttribute()] [MarshalAsAttribute(UnmanagedType.Struct)] object __MIDL___ISelvatroCommandEvents0001);
+
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        [DispIdAttribute(2)]
+        void OnExecuteFailed([InAttribute()] [MarshalAsAttribute(UnmanagedType.IDispatch)] object __MIDL___ISelvatroCommandEvents0002, [InAttribute()] int __MIDL___ISelvatroCommandEvents0003);
+    }
+    
+    [ComVisibleAttribute(false)]
+    public delegate void _ISelvatroCommandEvents_OnExecuteEventHandler([InAttribute()] [MarshalAsAttribute(UnmanagedType.IDispatch)] object __MIDL___ISelvatroCommandEvents0000, [InAttribute()] [OptionalAttribute()] [MarshalAsAttribute(UnmanagedType.Struct)] object __MIDL___ISelvatroCommandEvents0001);
+    
+    [ComVisibleAttribute(false)]
+    public delegate void _ISelvatroCommandEvents_OnExecuteFailedEventHandler([InAttribute()] [MarshalAsAttribute(UnmanagedType.IDispatch)] object __MIDL___ISelvatroCommandEvents0002, [InAttribute()] int __MIDL___ISelvatroCommandEvents0003);
+    
+    [GuidAttribute("7FA8FCAD-30D0-4200-AC5E-8D0B8EEE65FC")]
+    [TypeLibTypeAttribute(4096)]
+    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImportAttribute()]
+    public interface _ISelvatroSessionEvents
+    {
+        
+        /// <summary>
+        /// The session object arrives as IDispatch rather than a handle, unlike _ITToolsAppEvents.
+        /// Handlers must not assume the two session identities are comparable.
+        /// </summary>
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        [DispIdAttribute(1)]
+        void OnSessionStarted([MarshalAs(UnmanagedType.IDispatch)] object __MIDL___ISelvatroSessionEvents0000);
+
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        [DispIdAttribute(2)]
+        void OnSessionFinished([MarshalAs(UnmanagedType.IDispatch)] object __MIDL___ISelvatroSessionEvents0001, int __MIDL___ISelvatroSessionEvents0002);
+
+        /// <summary>
+        /// Progress is an int here but a byte in _ITToolsAppEvents.OnSessionProgress. Code shared
+        /// between the two must widen or check the range.
+        /// </summary>
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        [DispIdAttribute(3)]
+        void OnSessionProgress(int __MIDL___ISelvatroSessionEvents0003);
+
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        [DispIdAttribute(4)]
+        void OnSessionStatus([MarshalAs(UnmanagedType.BStr)] string __MIDL___ISelvatroSessionEvents0004);
+    }
+    
+    [ComVisibleAttribute(false)]
+    public delegate void _ISelvatroSessionEvents_OnSessionFinishedEventHandler([MarshalAs(UnmanagedType.IDispatch)] object __MIDL___ISelvatroSessionEvents0001, int __MIDL___ISelvatroSessionEvents0002);
+    
+    [ComVisibleAttribute(false)]
+    public delegate void _ISelvatroSessionEvents_OnSessionProgressEventHandler(int __MIDL___ISelvatroSessionEvents0003);
+    
+    [ComVisibleAttribute(false)]
+    public delegate void _ISelvatroSessionEvents_OnSessionStartedEventHandler([MarshalAs(UnmanagedType.IDispatch)] object __MIDL___ISelvatroSessionEvents0000);
+    
+    [ComVisibleAttribute(false)]
+    public delegate void _ISelvatroSessionEvents_OnSessionStatusEventHandler([MarshalAs(UnmanagedType.BStr)] string __MIDL___ISelvatroSessionEvents0004);
+
+    /// <summary>
+    /// These values duplicate the DispIds of _ISelvatroSessionEvents. Renumbering either side alone
+    /// would route events to the wrong handler.
+    /// </summary>
+    public enum __MIDL___MIDL_itf_TToolsCOM_0001_0074_0001
+    {
+
+        DISPID_TSESSNEVENT_STARTED = 1,
+
+        DISPID_TSESSNEVENT_FINISHED = 2,
+
+        DISPID_TSESSNEVENT_PROGRESS = 3,
+
+        DISPID_TSESSNEVENT_STATUS = 4,
+    }
+}
