@@ -355,6 +355,33 @@ namespace TToolsCOMLib {
         }
         
         /// <summary>
+        ///The events of _ITToolsAppEvents_Event, each accessor calling the add or remove method above.</summary>
+        event _ITToolsAppEvents_OnProjectLoadedEventHandler _ITToolsAppEvents_Event.OnProjectLoaded {
+            add { this.add_OnProjectLoaded(value); }
+            remove { this.remove_OnProjectLoaded(value); }
+        }
+        
+        event _ITToolsAppEvents_OnSessionStartedEventHandler _ITToolsAppEvents_Event.OnSessionStarted {
+            add { this.add_OnSessionStarted(value); }
+            remove { this.remove_OnSessionStarted(value); }
+        }
+        
+        event _ITToolsAppEvents_OnSessionEndedEventHandler _ITToolsAppEvents_Event.OnSessionEnded {
+            add { this.add_OnSessionEnded(value); }
+            remove { this.remove_OnSessionEnded(value); }
+        }
+        
+        event _ITToolsAppEvents_OnSessionProgressEventHandler _ITToolsAppEvents_Event.OnSessionProgress {
+            add { this.add_OnSessionProgress(value); }
+            remove { this.remove_OnSessionProgress(value); }
+        }
+        
+        event _ITToolsAppEvents_OnSessionStatusEventHandler _ITToolsAppEvents_Event.OnSessionStatus {
+            add { this.add_OnSessionStatus(value); }
+            remove { this.remove_OnSessionStatus(value); }
+        }
+        
+        /// <summary>
         ///This function is used to initialize the _ITToolsAppEvents_EventProvider instance.
         ///It takes in an object which is the one that implements the connection point container.
         ///The object is not queried for the connection point container interface because 
@@ -564,6 +591,16 @@ namespace TToolsCOMLib {
         void Import([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object val);
     }
     
+    /// <summary>
+    /// The coclass as C# code names it: its default interface and its events, with new
+    /// creating the class that CoClass names.
+    /// </summary>
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("677F5637-5520-4681-87C7-42FADEE2969B")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(CmdParamsCollectionClass))]
+    public interface CmdParamsCollection : ICmdParamsCollection, _ICmdParamsCollectionEvents_Event {
+    }
+    
     /// <summary>This interface provides methods to manage ICmdParams collection objects.</summary>
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("TToolsCOMLib._ICmdParamsCollectionEvents\x00\x00")]
@@ -584,6 +621,12 @@ namespace TToolsCOMLib {
             "")]
         public extern virtual System.Collections.IEnumerator GetEnumerator();
         #endregion
+    }
+    
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("A3DBBD91-5326-4A12-AAA5-F1C0137EF7B2")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(CommandsCollectionClass))]
+    public interface CommandsCollection : ICommandsCollection, _ICommandsCollectionEvents_Event {
     }
     
     /// <summary>This interface provides methods to manage  ICommand objects.</summary>
@@ -608,6 +651,12 @@ namespace TToolsCOMLib {
         #endregion
     }
     
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("C1787ECD-25EE-4EA3-89EC-EC1C0CADD36A")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(ProtectionClass))]
+    public interface Protection : IProtection, _IProtectionEvents_Event {
+    }
+    
     /// <summary>
     ///This interface provides methods to create and manage
     ///IProtection objects
@@ -624,6 +673,12 @@ namespace TToolsCOMLib {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(1)]
         public extern virtual void Recheck([global::System.Runtime.InteropServices.InAttribute()] bool val);
+    }
+    
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("D5C07F2D-EE0F-4177-A070-FA4337B79CD5")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(SelvatroCommandClass))]
+    public interface SelvatroCommand : ISelvatroCommand, _ISelvatroCommandEvents_Event {
     }
     
     /// <summary>
@@ -643,6 +698,18 @@ namespace TToolsCOMLib {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(1)]
         public extern virtual void Execute([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.OptionalAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object bstrParam, [global::System.Runtime.InteropServices.OptionalAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Struct)] out object pVal);
+        
+        /// <summary>OnExecute Event</summary>
+        public extern virtual event _ISelvatroCommandEvents_OnExecuteEventHandler OnExecute;
+        
+        /// <summary>OnExecuteFailed Event</summary>
+        public extern virtual event _ISelvatroCommandEvents_OnExecuteFailedEventHandler OnExecuteFailed;
+    }
+    
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("D0585D89-CAB7-431C-A726-CD0B0355A01E")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(SelvatroImportFilterClass))]
+    public interface SelvatroImportFilter : ISelvatroImportFilter, _ISelvatroImportFilterEvents_Event {
     }
     
     /// <summary>
@@ -661,6 +728,12 @@ namespace TToolsCOMLib {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(1)]
         public extern virtual void Import([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object val);
+    }
+    
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("468E9F93-5AD6-4BF4-80E4-7A27E3290215")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(ImportFiltersCollectionClass))]
+    public interface ImportFiltersCollection : IImportFiltersCollection, _IImportFiltersCollectionEvents_Event {
     }
     
     /// <summary>This interface provides methods to manage ImportFiltersCollection objects.</summary>

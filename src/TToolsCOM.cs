@@ -45,6 +45,94 @@ namespace TToolsCOMLib
     }
     
     /// <summary>
+    /// Source interfaces that declare no events. The component still offers a connection point
+    /// for each, found by the GUID below, so a sink helper can be advised on it.
+    /// </summary>
+    [GuidAttribute("772A0F6C-C504-4206-8832-5DE0D21DAC21")]
+    [TypeLibTypeAttribute(4096)]
+    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImportAttribute()]
+    public interface _IAppInitEvents
+    {
+    }
+    
+    [ComEventInterfaceAttribute(typeof(_IAppInitEvents), typeof(_IAppInitEvents_EventProvider))]
+    [ComVisibleAttribute(false)]
+    public interface _IAppInitEvents_Event
+    {
+    }
+    
+    [GuidAttribute("F5C88DF8-480F-4F11-B233-FC8E2E334A72")]
+    [TypeLibTypeAttribute(4096)]
+    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImportAttribute()]
+    public interface _ICmdParamsCollectionEvents
+    {
+    }
+    
+    [ComEventInterfaceAttribute(typeof(_ICmdParamsCollectionEvents), typeof(_ICmdParamsCollectionEvents_EventProvider))]
+    [ComVisibleAttribute(false)]
+    public interface _ICmdParamsCollectionEvents_Event
+    {
+    }
+    
+    [GuidAttribute("E09C8089-4B09-4F26-A230-6E8A16C209C7")]
+    [TypeLibTypeAttribute(4096)]
+    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImportAttribute()]
+    public interface _ICommandsCollectionEvents
+    {
+    }
+    
+    [ComEventInterfaceAttribute(typeof(_ICommandsCollectionEvents), typeof(_ICommandsCollectionEvents_EventProvider))]
+    [ComVisibleAttribute(false)]
+    public interface _ICommandsCollectionEvents_Event
+    {
+    }
+    
+    [GuidAttribute("9F699EE5-A998-42C3-BDB4-BA99B32B52DB")]
+    [TypeLibTypeAttribute(4096)]
+    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImportAttribute()]
+    public interface _IImportFiltersCollectionEvents
+    {
+    }
+    
+    [ComEventInterfaceAttribute(typeof(_IImportFiltersCollectionEvents), typeof(_IImportFiltersCollectionEvents_EventProvider))]
+    [ComVisibleAttribute(false)]
+    public interface _IImportFiltersCollectionEvents_Event
+    {
+    }
+    
+    [GuidAttribute("6DEC6102-D869-4160-98AE-9934F6D9BBC0")]
+    [TypeLibTypeAttribute(4096)]
+    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImportAttribute()]
+    public interface _IProtectionEvents
+    {
+    }
+    
+    [ComEventInterfaceAttribute(typeof(_IProtectionEvents), typeof(_IProtectionEvents_EventProvider))]
+    [ComVisibleAttribute(false)]
+    public interface _IProtectionEvents_Event
+    {
+    }
+    
+    [GuidAttribute("36A30608-CDC6-42FB-8A7B-1A5EEF8BB28C")]
+    [TypeLibTypeAttribute(4096)]
+    [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImportAttribute()]
+    public interface _ISelvatroImportFilterEvents
+    {
+    }
+    
+    [ComEventInterfaceAttribute(typeof(_ISelvatroImportFilterEvents), typeof(_ISelvatroImportFilterEvents_EventProvider))]
+    [ComVisibleAttribute(false)]
+    public interface _ISelvatroImportFilterEvents_Event
+    {
+    }
+    
+    /// <summary>
     /// Delegates are ComVisible(false) because they exist only for managed event wiring and are
     /// never exposed to COM. Each signature must mirror its interface method exactly.
     /// </summary>
@@ -62,6 +150,22 @@ namespace TToolsCOMLib
     
     [ComVisibleAttribute(false)]
     public delegate void _ITToolsAppEvents_OnSessionStatusEventHandler([InAttribute()] [ComAliasNameAttribute("TToolsCOMLib.INT_PTR")] long sess, [InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string bstrText);
+    
+    /// <summary>
+    /// The .NET face of an event set. When a handler is first added to such an event of a COM
+    /// object, the runtime creates the provider named here with that object.
+    /// </summary>
+    [ComEventInterfaceAttribute(typeof(_ITToolsAppEvents), typeof(_ITToolsAppEvents_EventProvider))]
+    [ComVisibleAttribute(false)]
+    public interface _ITToolsAppEvents_Event
+    {
+
+        event _ITToolsAppEvents_OnProjectLoadedEventHandler OnProjectLoaded;
+        event _ITToolsAppEvents_OnSessionStartedEventHandler OnSessionStarted;
+        event _ITToolsAppEvents_OnSessionEndedEventHandler OnSessionEnded;
+        event _ITToolsAppEvents_OnSessionProgressEventHandler OnSessionProgress;
+        event _ITToolsAppEvents_OnSessionStatusEventHandler OnSessionStatus;
+    }
     
     [GuidAttribute("E44C62E2-C57F-4FE6-98DB-E975115A8546")]
     [TypeLibTypeAttribute(4096)]
@@ -88,6 +192,15 @@ namespace TToolsCOMLib
     
     [ComVisibleAttribute(false)]
     public delegate void _ISelvatroCommandEvents_OnExecuteFailedEventHandler([InAttribute()] [MarshalAsAttribute(UnmanagedType.IDispatch)] object __MIDL___ISelvatroCommandEvents0002, [InAttribute()] int __MIDL___ISelvatroCommandEvents0003);
+    
+    [ComEventInterfaceAttribute(typeof(_ISelvatroCommandEvents), typeof(_ISelvatroCommandEvents_EventProvider))]
+    [ComVisibleAttribute(false)]
+    public interface _ISelvatroCommandEvents_Event
+    {
+
+        event _ISelvatroCommandEvents_OnExecuteEventHandler OnExecute;
+        event _ISelvatroCommandEvents_OnExecuteFailedEventHandler OnExecuteFailed;
+    }
     
     [GuidAttribute("7FA8FCAD-30D0-4200-AC5E-8D0B8EEE65FC")]
     [TypeLibTypeAttribute(4096)]
@@ -132,6 +245,17 @@ namespace TToolsCOMLib
     
     [ComVisibleAttribute(false)]
     public delegate void _ISelvatroSessionEvents_OnSessionStatusEventHandler([MarshalAs(UnmanagedType.BStr)] string __MIDL___ISelvatroSessionEvents0004);
+    
+    [ComEventInterfaceAttribute(typeof(_ISelvatroSessionEvents), typeof(_ISelvatroSessionEvents_EventProvider))]
+    [ComVisibleAttribute(false)]
+    public interface _ISelvatroSessionEvents_Event
+    {
+
+        event _ISelvatroSessionEvents_OnSessionStartedEventHandler OnSessionStarted;
+        event _ISelvatroSessionEvents_OnSessionFinishedEventHandler OnSessionFinished;
+        event _ISelvatroSessionEvents_OnSessionProgressEventHandler OnSessionProgress;
+        event _ISelvatroSessionEvents_OnSessionStatusEventHandler OnSessionStatus;
+    }
 
     /// <summary>
     /// These values duplicate the DispIds of _ISelvatroSessionEvents. Renumbering either side alone

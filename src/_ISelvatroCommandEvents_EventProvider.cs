@@ -228,6 +228,18 @@ namespace TToolsCOMLib {
         }
         
         /// <summary>
+        ///The events of _ISelvatroCommandEvents_Event, each accessor calling the add or remove method above.</summary>
+        event _ISelvatroCommandEvents_OnExecuteEventHandler _ISelvatroCommandEvents_Event.OnExecute {
+            add { this.add_OnExecute(value); }
+            remove { this.remove_OnExecute(value); }
+        }
+        
+        event _ISelvatroCommandEvents_OnExecuteFailedEventHandler _ISelvatroCommandEvents_Event.OnExecuteFailed {
+            add { this.add_OnExecuteFailed(value); }
+            remove { this.remove_OnExecuteFailed(value); }
+        }
+        
+        /// <summary>
         /// Constructor for the _ISelvatroCommandEvents_EventProvider class
         /// </summary>
         /// <param name="RCWObject">

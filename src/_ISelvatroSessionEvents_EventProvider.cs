@@ -379,6 +379,28 @@ namespace TToolsCOMLib {
         }
         
         /// <summary>
+        ///The events of _ISelvatroSessionEvents_Event, each accessor calling the add or remove method above.</summary>
+        event _ISelvatroSessionEvents_OnSessionStartedEventHandler _ISelvatroSessionEvents_Event.OnSessionStarted {
+            add { this.add_OnSessionStarted(value); }
+            remove { this.remove_OnSessionStarted(value); }
+        }
+        
+        event _ISelvatroSessionEvents_OnSessionFinishedEventHandler _ISelvatroSessionEvents_Event.OnSessionFinished {
+            add { this.add_OnSessionFinished(value); }
+            remove { this.remove_OnSessionFinished(value); }
+        }
+        
+        event _ISelvatroSessionEvents_OnSessionProgressEventHandler _ISelvatroSessionEvents_Event.OnSessionProgress {
+            add { this.add_OnSessionProgress(value); }
+            remove { this.remove_OnSessionProgress(value); }
+        }
+        
+        event _ISelvatroSessionEvents_OnSessionStatusEventHandler _ISelvatroSessionEvents_Event.OnSessionStatus {
+            add { this.add_OnSessionStatus(value); }
+            remove { this.remove_OnSessionStatus(value); }
+        }
+        
+        /// <summary>
         /// Constructor for the _ISelvatroSessionEvents_EventProvider class
         /// </summary>
         /// <param name="RCWObject">
