@@ -52,6 +52,8 @@ namespace Example {
             Console.WriteLine("handlers removed; raising once more:");
             RaiseProjectAndSession(application, session, projectName, statusText);
             Console.WriteLine("nothing more arrived (" + (application.AdvisedSinks + session.AdvisedSinks) + " sinks advised)");
+            ((IDisposable)(applicationEvents)).Dispose();
+            ((IDisposable)(sessionEvents)).Dispose();
         }
         
         /// <summary>

@@ -397,6 +397,30 @@ namespace TToolsCOMLib {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(objectWithCP));
         }
         
+        /// <summary>
+        ///Unadvises every helper still in the list and releases the connection point, as the last remove does.
+        ///Dispose runs it too; no exception escapes it, since it also runs on the finalizer thread.</summary>
+        ~_ITToolsAppEvents_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint != null)) {
+                    System.Int32 helperCount = this.m_aEventSinkHelpers.Count;
+                    for (System.Int32 index = 0; (index < helperCount); index = (index + 1)) {
+                        _ITToolsAppEvents_SinkHelper eventSinkHelper = ((_ITToolsAppEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                        this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            catch (System.Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
         public void Dispose() {
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);

@@ -418,6 +418,40 @@ namespace TToolsCOMLib {
         }
         
         /// <summary>
+        /// Finalizer: unadvises every helper still in the list and releases the connection point,
+        /// as the last remove does. Dispose runs it too; no exception escapes it, since it also
+        /// runs on the finalizer thread.
+        /// </summary>
+        ~_ISelvatroSessionEvents_EventProvider() {
+            System.Object obj = this;
+            // The same lock as add and remove, so no helper is half set up meanwhile.
+            System.Threading.Monitor.Enter(obj);
+            try {
+                // Null when nothing is held: no handler was added, or the last one was removed.
+                if ((this.m_ConnectionPoint != null)) {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if ((index < count)) {
+                        do {
+                            _ISelvatroSessionEvents_SinkHelper sinkHelper = ((_ISelvatroSessionEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                            this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                            index = (index + 1);
+                        }
+                        while ((index < count));
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            catch (System.Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(obj);
+            }
+        }
+        
+        /// <summary>
         /// Dispose
         /// </summary>
         public void Dispose() {

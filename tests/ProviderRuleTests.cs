@@ -1,7 +1,7 @@
 /*
  * The rules that every provider with handlers rests on, checked on one event of each of the three:
  * removal, handlers added twice, removal of one never added, the lookup again after the last
- * removal, and an event set that the component does not raise.
+ * removal, an event set that the component does not raise, and Dispose.
  */
 namespace TToolsCOMLib.Tests {
     using System;
@@ -35,6 +35,7 @@ namespace TToolsCOMLib.Tests {
             public Action<Handler> Add;
             public Action<Handler> Remove;
             public Action Raise;
+            public IDisposable Provider;
             public override string ToString() { return this.Name; }
         }
         
@@ -48,14 +49,14 @@ namespace TToolsCOMLib.Tests {
             StandInComponent component = new StandInComponent(raised);
             if ((name == "application")) {
                 _ITToolsAppEvents_Event events = StandInRuntime.EventsOf<_ITToolsAppEvents_Event>(component);
-                return new ProviderEvent { Name = name, Component = component, Add = handler => events.OnSessionStarted += handler.Called, Remove = handler => events.OnSessionStarted -= handler.Called, Raise = () => component.Raise<_ITToolsAppEvents>(sink => sink.OnSessionStarted(1L)) };
+                return new ProviderEvent { Name = name, Component = component, Add = handler => events.OnSessionStarted += handler.Called, Remove = handler => events.OnSessionStarted -= handler.Called, Raise = () => component.Raise<_ITToolsAppEvents>(sink => sink.OnSessionStarted(1L)), Provider = ((IDisposable)(events)) };
             }
             if ((name == "command")) {
                 _ISelvatroCommandEvents_Event events = StandInRuntime.EventsOf<_ISelvatroCommandEvents_Event>(component);
-                return new ProviderEvent { Name = name, Component = component, Add = handler => events.OnExecute += handler.Called, Remove = handler => events.OnExecute -= handler.Called, Raise = () => component.Raise<_ISelvatroCommandEvents>(sink => sink.OnExecute(component, "p")) };
+                return new ProviderEvent { Name = name, Component = component, Add = handler => events.OnExecute += handler.Called, Remove = handler => events.OnExecute -= handler.Called, Raise = () => component.Raise<_ISelvatroCommandEvents>(sink => sink.OnExecute(component, "p")), Provider = ((IDisposable)(events)) };
             }
             _ISelvatroSessionEvents_Event sessionEvents = StandInRuntime.EventsOf<_ISelvatroSessionEvents_Event>(component);
-            return new ProviderEvent { Name = name, Component = component, Add = handler => sessionEvents.OnSessionProgress += handler.Called, Remove = handler => sessionEvents.OnSessionProgress -= handler.Called, Raise = () => component.Raise<_ISelvatroSessionEvents>(sink => sink.OnSessionProgress(50)) };
+            return new ProviderEvent { Name = name, Component = component, Add = handler => sessionEvents.OnSessionProgress += handler.Called, Remove = handler => sessionEvents.OnSessionProgress -= handler.Called, Raise = () => component.Raise<_ISelvatroSessionEvents>(sink => sink.OnSessionProgress(50)), Provider = ((IDisposable)(sessionEvents)) };
         }
         
         private static ProviderEvent Make(string name) {
@@ -138,6 +139,24 @@ namespace TToolsCOMLib.Tests {
             Assert.Throws<COMException>(() => providerEvent.Add(handler));
             Assert.Equal(2, providerEvent.Component.Lookups);
             Assert.Equal(0, providerEvent.Component.AdvisedSinks);
+        }
+        
+        [Theory]
+        [MemberData(nameof(Providers))]
+        public void DisposeUnadvisesEveryHandlerAndReleasesTheConnectionPoint(string name) {
+            ProviderEvent providerEvent = Make(name);
+            Handler first = new Handler();
+            Handler second = new Handler();
+            providerEvent.Add(first);
+            providerEvent.Add(second);
+            
+            providerEvent.Provider.Dispose();
+            providerEvent.Raise();
+            
+            Assert.Equal(0, providerEvent.Component.AdvisedSinks);
+            Assert.Equal(0, (first.Calls + second.Calls));
+            providerEvent.Add(first);
+            Assert.Equal(2, providerEvent.Component.Lookups);
         }
     }
 }
