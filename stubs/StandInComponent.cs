@@ -51,7 +51,7 @@ namespace Stubs {
             if ((this.m_Points.TryGetValue(riid, out point) == false)) {
                 throw new COMException("The component raises no events of " + riid.ToString("B"), CONNECT_E_NOCONNECTION);
             }
-            ppCP = point.AsComObject();
+            ppCP = ((IConnectionPoint)(StandInRuntime.Create<ComObject, IConnectionPoint>(point)));
         }
         
         public void EnumConnectionPoints(out IEnumConnectionPoints ppEnum) {

@@ -21,19 +21,6 @@ namespace Stubs {
         /// </summary>
         internal readonly Dictionary<int, object> Sinks = new Dictionary<int, object>();
         
-        /// <summary>
-        /// This point wrapped as a COM object: calls on it go through COM to this point.
-        /// </summary>
-        internal IConnectionPoint AsComObject() {
-            IntPtr unknown = Marshal.GetComInterfaceForObject(this, typeof(IConnectionPoint));
-            try {
-                return ((IConnectionPoint)(Marshal.GetTypedObjectForIUnknown(unknown, typeof(ComConnectionPoint))));
-            }
-            finally {
-                Marshal.Release(unknown);
-            }
-        }
-        
         public void Advise(object pUnkSink, out int pdwCookie) {
             this.m_LastCookie = (this.m_LastCookie + 1);
             this.Sinks.Add(this.m_LastCookie, pUnkSink);
@@ -60,10 +47,10 @@ namespace Stubs {
     }
     
     /// <summary>
-    /// The COM class that a wrapped connection point is seen as.
+    /// The COM class that a wrapped stand-in is seen as, where the library names none.
     /// </summary>
     [ComImport()]
     [Guid("B9B75DBF-22C2-4B9C-A85B-5511C104FFB9")]
-    internal class ComConnectionPoint {
+    public class ComObject {
     }
 }

@@ -1,6 +1,7 @@
 /*
  * Stand-in for the runtime's COM glue, which Mono lacks: where the CLR creates an event provider
- * when a handler is first added to a COM object's event, this creates it by hand.
+ * when a handler is first added to a COM object's event, this creates it by hand; and where new
+ * XClass() asks COM for the component's object, this wraps a stand-in as that COM class.
  */
 namespace Stubs {
     using System;
@@ -44,6 +45,21 @@ namespace Stubs {
                 Providers.Add(((IDisposable)(provider)));
             }
             return ((TEvents)(provider));
+        }
+        
+        /// <summary>
+        /// Makes an object as new TClass() does: the stand-in, wrapped as the COM class TClass
+        /// through its default interface TDefault, so that a call goes through the library's
+        /// declaration and COM to the stand-in.
+        /// </summary>
+        public static TClass Create<TClass, TDefault>(TDefault standIn) {
+            IntPtr unknown = Marshal.GetComInterfaceForObject(standIn, typeof(TDefault));
+            try {
+                return ((TClass)(Marshal.GetTypedObjectForIUnknown(unknown, typeof(TClass))));
+            }
+            finally {
+                Marshal.Release(unknown);
+            }
         }
     }
 }
