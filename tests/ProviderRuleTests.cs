@@ -30,13 +30,11 @@ namespace TToolsCOMLib.Tests {
         /// the given source interface.
         /// </summary>
         public sealed class ProviderEvent {
-            public string Name;
             public StandInComponent Component;
             public Action<Handler> Add;
             public Action<Handler> Remove;
             public Action Raise;
             public IDisposable Provider;
-            public override string ToString() { return this.Name; }
         }
         
         public static IEnumerable<object[]> Providers() {
@@ -49,14 +47,14 @@ namespace TToolsCOMLib.Tests {
             StandInComponent component = new StandInComponent(raised);
             if ((name == "application")) {
                 _ITToolsAppEvents_Event events = StandInRuntime.EventsOf<_ITToolsAppEvents_Event>(component);
-                return new ProviderEvent { Name = name, Component = component, Add = handler => events.OnSessionStarted += handler.Called, Remove = handler => events.OnSessionStarted -= handler.Called, Raise = () => component.Raise<_ITToolsAppEvents>(sink => sink.OnSessionStarted(1L)), Provider = ((IDisposable)(events)) };
+                return new ProviderEvent { Component = component, Add = handler => events.OnSessionStarted += handler.Called, Remove = handler => events.OnSessionStarted -= handler.Called, Raise = () => component.Raise<_ITToolsAppEvents>(sink => sink.OnSessionStarted(1L)), Provider = ((IDisposable)(events)) };
             }
             if ((name == "command")) {
                 _ISelvatroCommandEvents_Event events = StandInRuntime.EventsOf<_ISelvatroCommandEvents_Event>(component);
-                return new ProviderEvent { Name = name, Component = component, Add = handler => events.OnExecute += handler.Called, Remove = handler => events.OnExecute -= handler.Called, Raise = () => component.Raise<_ISelvatroCommandEvents>(sink => sink.OnExecute(component, "p")), Provider = ((IDisposable)(events)) };
+                return new ProviderEvent { Component = component, Add = handler => events.OnExecute += handler.Called, Remove = handler => events.OnExecute -= handler.Called, Raise = () => component.Raise<_ISelvatroCommandEvents>(sink => sink.OnExecute(component, "p")), Provider = ((IDisposable)(events)) };
             }
             _ISelvatroSessionEvents_Event sessionEvents = StandInRuntime.EventsOf<_ISelvatroSessionEvents_Event>(component);
-            return new ProviderEvent { Name = name, Component = component, Add = handler => sessionEvents.OnSessionProgress += handler.Called, Remove = handler => sessionEvents.OnSessionProgress -= handler.Called, Raise = () => component.Raise<_ISelvatroSessionEvents>(sink => sink.OnSessionProgress(50)), Provider = ((IDisposable)(sessionEvents)) };
+            return new ProviderEvent { Component = component, Add = handler => sessionEvents.OnSessionProgress += handler.Called, Remove = handler => sessionEvents.OnSessionProgress -= handler.Called, Raise = () => component.Raise<_ISelvatroSessionEvents>(sink => sink.OnSessionProgress(50)), Provider = ((IDisposable)(sessionEvents)) };
         }
         
         private static ProviderEvent Make(string name) {
