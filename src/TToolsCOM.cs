@@ -180,18 +180,18 @@ namespace TToolsCOMLib
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(1)]
-        void OnExecute([InAttribute()] [MarshalAsAttribute(UnmanagedType.IDispatch)] object __MIDL___ISelvatroCommandEvents0000, [InAttribute()] [OptionalAttribute()] [MarshalAsAttribute(UnmanagedType.Struct)] object __MIDL___ISelvatroCommandEvents0001);
+        void OnExecute([InAttribute()] [MarshalAsAttribute(UnmanagedType.IDispatch)] object pSender, [InAttribute()] [OptionalAttribute()] [MarshalAsAttribute(UnmanagedType.Struct)] object varParam);
 
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(2)]
-        void OnExecuteFailed([InAttribute()] [MarshalAsAttribute(UnmanagedType.IDispatch)] object __MIDL___ISelvatroCommandEvents0002, [InAttribute()] int __MIDL___ISelvatroCommandEvents0003);
+        void OnExecuteFailed([InAttribute()] [MarshalAsAttribute(UnmanagedType.IDispatch)] object pSender, [InAttribute()] int nErrCode);
     }
     
     [ComVisibleAttribute(false)]
-    public delegate void _ISelvatroCommandEvents_OnExecuteEventHandler([InAttribute()] [MarshalAsAttribute(UnmanagedType.IDispatch)] object __MIDL___ISelvatroCommandEvents0000, [InAttribute()] [OptionalAttribute()] [MarshalAsAttribute(UnmanagedType.Struct)] object __MIDL___ISelvatroCommandEvents0001);
+    public delegate void _ISelvatroCommandEvents_OnExecuteEventHandler([InAttribute()] [MarshalAsAttribute(UnmanagedType.IDispatch)] object pSender, [InAttribute()] [OptionalAttribute()] [MarshalAsAttribute(UnmanagedType.Struct)] object varParam);
     
     [ComVisibleAttribute(false)]
-    public delegate void _ISelvatroCommandEvents_OnExecuteFailedEventHandler([InAttribute()] [MarshalAsAttribute(UnmanagedType.IDispatch)] object __MIDL___ISelvatroCommandEvents0002, [InAttribute()] int __MIDL___ISelvatroCommandEvents0003);
+    public delegate void _ISelvatroCommandEvents_OnExecuteFailedEventHandler([InAttribute()] [MarshalAsAttribute(UnmanagedType.IDispatch)] object pSender, [InAttribute()] int nErrCode);
     
     [ComEventInterfaceAttribute(typeof(_ISelvatroCommandEvents), typeof(_ISelvatroCommandEvents_EventProvider))]
     [ComVisibleAttribute(false)]
@@ -215,11 +215,11 @@ namespace TToolsCOMLib
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(1)]
-        void OnSessionStarted([MarshalAs(UnmanagedType.IDispatch)] object __MIDL___ISelvatroSessionEvents0000);
+        void OnSessionStarted([MarshalAs(UnmanagedType.IDispatch)] object pSender);
 
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(2)]
-        void OnSessionFinished([MarshalAs(UnmanagedType.IDispatch)] object __MIDL___ISelvatroSessionEvents0001, int __MIDL___ISelvatroSessionEvents0002);
+        void OnSessionFinished([MarshalAs(UnmanagedType.IDispatch)] object pSender, int nErrCode);
 
         /// <summary>
         /// Progress is an int here but a byte in _ITToolsAppEvents.OnSessionProgress. Code shared
@@ -227,24 +227,24 @@ namespace TToolsCOMLib
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(3)]
-        void OnSessionProgress(int __MIDL___ISelvatroSessionEvents0003);
+        void OnSessionProgress(int Val);
 
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(4)]
-        void OnSessionStatus([MarshalAs(UnmanagedType.BStr)] string __MIDL___ISelvatroSessionEvents0004);
+        void OnSessionStatus([MarshalAs(UnmanagedType.BStr)] string Val);
     }
     
     [ComVisibleAttribute(false)]
-    public delegate void _ISelvatroSessionEvents_OnSessionFinishedEventHandler([MarshalAs(UnmanagedType.IDispatch)] object __MIDL___ISelvatroSessionEvents0001, int __MIDL___ISelvatroSessionEvents0002);
+    public delegate void _ISelvatroSessionEvents_OnSessionFinishedEventHandler([MarshalAs(UnmanagedType.IDispatch)] object pSender, int nErrCode);
     
     [ComVisibleAttribute(false)]
-    public delegate void _ISelvatroSessionEvents_OnSessionProgressEventHandler(int __MIDL___ISelvatroSessionEvents0003);
+    public delegate void _ISelvatroSessionEvents_OnSessionProgressEventHandler(int Val);
     
     [ComVisibleAttribute(false)]
-    public delegate void _ISelvatroSessionEvents_OnSessionStartedEventHandler([MarshalAs(UnmanagedType.IDispatch)] object __MIDL___ISelvatroSessionEvents0000);
+    public delegate void _ISelvatroSessionEvents_OnSessionStartedEventHandler([MarshalAs(UnmanagedType.IDispatch)] object pSender);
     
     [ComVisibleAttribute(false)]
-    public delegate void _ISelvatroSessionEvents_OnSessionStatusEventHandler([MarshalAs(UnmanagedType.BStr)] string __MIDL___ISelvatroSessionEvents0004);
+    public delegate void _ISelvatroSessionEvents_OnSessionStatusEventHandler([MarshalAs(UnmanagedType.BStr)] string Val);
     
     [ComEventInterfaceAttribute(typeof(_ISelvatroSessionEvents), typeof(_ISelvatroSessionEvents_EventProvider))]
     [ComVisibleAttribute(false)]

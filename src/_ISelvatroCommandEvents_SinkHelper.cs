@@ -42,11 +42,11 @@ namespace TToolsCOMLib {
         /// <summary>
         ///Sends the event to the delegate
         ///</summary>
-        public void OnExecute(object nBurnTimeSec, object nQuitTimeSec) {
+        public void OnExecute(object pSender, object varParam) {
             // The null check matters because a helper made for OnExecuteFailed still receives
             // OnExecute calls and must ignore them.
             if ((this.m_OnExecuteDelegate != null)) {
-                this.m_OnExecuteDelegate(nBurnTimeSec, nQuitTimeSec);
+                this.m_OnExecuteDelegate(pSender, varParam);
             }
         }
         

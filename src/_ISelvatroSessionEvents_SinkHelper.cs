@@ -56,11 +56,11 @@ namespace TToolsCOMLib {
         /// <summary>
         ///Sends the event to the delegate
         ///</summary>
-        public void OnSessionStarted(object nHostSession) {
-            // nHostSession arrives as an object and reaches the handler unchanged; no conversion
+        public void OnSessionStarted(object pSender) {
+            // pSender arrives as an object and reaches the handler unchanged; no conversion
             // happens here.
             if ((this.m_OnSessionStartedDelegate != null)) {
-                this.m_OnSessionStartedDelegate(nHostSession);
+                this.m_OnSessionStartedDelegate(pSender);
             }
         }
         

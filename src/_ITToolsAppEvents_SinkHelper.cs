@@ -64,11 +64,11 @@ namespace TToolsCOMLib {
         /// <summary>
         ///Sends the event to the delegate
         ///</summary>
-        public void OnProjectLoaded(object bstrPName) {
-            // The project name arrives as an object and is passed on unconverted, so a handler
-            // must cast it itself.
+        public void OnProjectLoaded(object pPrjDisp) {
+            // The project arrives as its IDispatch in an object and is passed on unconverted, so a
+            // handler must cast it itself.
             if ((this.m_OnProjectLoadedDelegate != null)) {
-                this.m_OnProjectLoadedDelegate(bstrPName);
+                this.m_OnProjectLoadedDelegate(pPrjDisp);
             }
         }
         
