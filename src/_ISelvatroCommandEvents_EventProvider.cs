@@ -74,10 +74,9 @@ namespace TToolsCOMLib {
         ///OnExecute Event Hook
         ///</summary>
         public void add_OnExecute(_ISelvatroCommandEvents_OnExecuteEventHandler d) {
-            System.Object obj = this;
             // Locks this instance so concurrent adds and removes cannot interleave list updates
             // with Advise and Unadvise calls.
-            System.Threading.Monitor.Enter(obj);
+            System.Threading.Monitor.Enter(this);
             try {
                 // The first subscription, or the first one after the last handler was removed,
                 // resolves the connection point again.
@@ -101,7 +100,7 @@ namespace TToolsCOMLib {
             finally {
                 // Released in finally so an exception from Init or Advise does not leave the
                 // instance locked.
-                System.Threading.Monitor.Exit(obj);
+                System.Threading.Monitor.Exit(this);
             }
         }
         
@@ -109,8 +108,7 @@ namespace TToolsCOMLib {
         ///OnExecute Event Remover
         ///</summary>
         public void remove_OnExecute(_ISelvatroCommandEvents_OnExecuteEventHandler d) {
-            System.Object obj = this;
-            System.Threading.Monitor.Enter(obj);
+            System.Threading.Monitor.Enter(this);
             try {
                 // A null list means no connection point is held, so the call does nothing.
                 if ((this.m_aEventSinkHelpers != null)) {
@@ -118,17 +116,15 @@ namespace TToolsCOMLib {
                     // last-helper test below depends on that.
                     int count = this.m_aEventSinkHelpers.Count;
                     int index = 0;
-                    bool flag;
                     if ((index < count)) {
                         do {
                             _ISelvatroCommandEvents_SinkHelper sinkHelper = ((_ISelvatroCommandEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             // Only helpers created for OnExecute have this field set; helpers for
                             // OnExecuteFailed are skipped.
-                            flag = (sinkHelper.m_OnExecuteDelegate != null);
                             // Delegate equality compares method and target, so a separately built
                             // but equal delegate still matches.
-                            flag = flag && (sinkHelper.m_OnExecuteDelegate.Equals(d));
-                            if (flag) {
+                            if (((sinkHelper.m_OnExecuteDelegate != null) 
+                                        && sinkHelper.m_OnExecuteDelegate.Equals(d))) {
                                 // Only the first matching helper is removed; a handler subscribed
                                 // twice needs two removes.
                                 this.m_aEventSinkHelpers.RemoveAt(index);
@@ -156,7 +152,7 @@ namespace TToolsCOMLib {
                 }
             }
             finally {
-                System.Threading.Monitor.Exit(obj);
+                System.Threading.Monitor.Exit(this);
             }
         }
         
@@ -164,8 +160,7 @@ namespace TToolsCOMLib {
         ///OnExecuteFailed Event Hook
         ///</summary>
         public void add_OnExecuteFailed(_ISelvatroCommandEvents_OnExecuteFailedEventHandler d) {
-            System.Object obj = this;
-            System.Threading.Monitor.Enter(obj);
+            System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_ConnectionPoint == null)) {
                     this.Init();
@@ -181,7 +176,7 @@ namespace TToolsCOMLib {
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
-                System.Threading.Monitor.Exit(obj);
+                System.Threading.Monitor.Exit(this);
             }
         }
         
@@ -189,21 +184,18 @@ namespace TToolsCOMLib {
         ///OnExecuteFailed Event Remover
         ///</summary>
         public void remove_OnExecuteFailed(_ISelvatroCommandEvents_OnExecuteFailedEventHandler d) {
-            System.Object obj = this;
-            System.Threading.Monitor.Enter(obj);
+            System.Threading.Monitor.Enter(this);
             try {
                 if ((this.m_aEventSinkHelpers != null)) {
                     int count = this.m_aEventSinkHelpers.Count;
                     int index = 0;
-                    bool flag;
                     if ((index < count)) {
                         do {
                             _ISelvatroCommandEvents_SinkHelper sinkHelper = ((_ISelvatroCommandEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             // Helpers created for OnExecute have no failure delegate and are
                             // passed over.
-                            flag = (sinkHelper.m_OnExecuteFailedDelegate != null);
-                            flag = flag && (sinkHelper.m_OnExecuteFailedDelegate.Equals(d));
-                            if (flag) {
+                            if (((sinkHelper.m_OnExecuteFailedDelegate != null) 
+                                        && sinkHelper.m_OnExecuteFailedDelegate.Equals(d))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 // The same shared count decides release, so the connection point
@@ -223,7 +215,7 @@ namespace TToolsCOMLib {
                 }
             }
             finally {
-                System.Threading.Monitor.Exit(obj);
+                System.Threading.Monitor.Exit(this);
             }
         }
         
@@ -262,9 +254,8 @@ namespace TToolsCOMLib {
         /// runs on the finalizer thread.
         /// </summary>
         ~_ISelvatroCommandEvents_EventProvider() {
-            System.Object obj = this;
             // The same lock as add and remove, so no helper is half set up meanwhile.
-            System.Threading.Monitor.Enter(obj);
+            System.Threading.Monitor.Enter(this);
             try {
                 // Null when nothing is held: no handler was added, or the last one was removed.
                 if ((this.m_ConnectionPoint != null)) {
@@ -286,7 +277,7 @@ namespace TToolsCOMLib {
             catch (System.Exception) {
             }
             finally {
-                System.Threading.Monitor.Exit(obj);
+                System.Threading.Monitor.Exit(this);
             }
         }
         

@@ -75,10 +75,9 @@ namespace TToolsCOMLib {
         ///OnSessionStarted Event Hook
         ///</summary>
         public void add_OnSessionStarted(_ISelvatroSessionEvents_OnSessionStartedEventHandler d) {
-            System.Object obj = this;
             // The lock covers Init, Advise and the list update, so two first subscriptions cannot
             // both run Init.
-            System.Threading.Monitor.Enter(obj);
+            System.Threading.Monitor.Enter(this);
             try {
                 // A null connection point means either no handler has ever been added or the last
                 // one was removed; either way it is looked up again.
@@ -104,7 +103,7 @@ namespace TToolsCOMLib {
             }
             finally {
                 // Runs even when Init or Advise throws, so the lock is never left held.
-                System.Threading.Monitor.Exit(obj);
+                System.Threading.Monitor.Exit(this);
             }
         }
         
@@ -112,9 +111,8 @@ namespace TToolsCOMLib {
         ///OnSessionStarted Event Remover
         ///</summary>
         public void remove_OnSessionStarted(_ISelvatroSessionEvents_OnSessionStartedEventHandler d) {
-            System.Object obj = this;
             // Same lock as the add methods, so a remove cannot run while a helper is half set up.
-            System.Threading.Monitor.Enter(obj);
+            System.Threading.Monitor.Enter(this);
             try {
                 // Null when nothing was ever added or the last helper was already removed; the
                 // call then does nothing.
@@ -123,7 +121,6 @@ namespace TToolsCOMLib {
                     // whether the connection point is still needed.
                     int count = this.m_aEventSinkHelpers.Count;
                     int index = 0;
-                    bool flag;
                     // An empty list skips the loop entirely, so removing from an empty list
                     // changes nothing.
                     if ((index < count)) {
@@ -131,11 +128,10 @@ namespace TToolsCOMLib {
                             _ISelvatroSessionEvents_SinkHelper sinkHelper = ((_ISelvatroSessionEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             // Helpers created for the other three events have no started delegate
                             // and are skipped.
-                            flag = (sinkHelper.m_OnSessionStartedDelegate != null);
                             // Equals compares method and target, so an equal delegate created
                             // separately still finds its helper.
-                            flag = flag && (sinkHelper.m_OnSessionStartedDelegate.Equals(d));
-                            if (flag) {
+                            if (((sinkHelper.m_OnSessionStartedDelegate != null) 
+                                        && sinkHelper.m_OnSessionStartedDelegate.Equals(d))) {
                                 // Removes only the first match; a handler added twice stays
                                 // subscribed once after one remove.
                                 this.m_aEventSinkHelpers.RemoveAt(index);
@@ -166,7 +162,7 @@ namespace TToolsCOMLib {
                 }
             }
             finally {
-                System.Threading.Monitor.Exit(obj);
+                System.Threading.Monitor.Exit(this);
             }
         }
         
@@ -174,8 +170,7 @@ namespace TToolsCOMLib {
         ///OnSessionFinished Event Hook
         ///</summary>
         public void add_OnSessionFinished(_ISelvatroSessionEvents_OnSessionFinishedEventHandler d) {
-            System.Object obj = this;
-            System.Threading.Monitor.Enter(obj);
+            System.Threading.Monitor.Enter(this);
             try {
                 // Shares the same connection point as the other three events, so this Init runs
                 // only if no session handler of any kind is present.
@@ -192,7 +187,7 @@ namespace TToolsCOMLib {
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
-                System.Threading.Monitor.Exit(obj);
+                System.Threading.Monitor.Exit(this);
             }
         }
         
@@ -200,21 +195,18 @@ namespace TToolsCOMLib {
         ///OnSessionFinished Event Remover
         ///</summary>
         public void remove_OnSessionFinished(_ISelvatroSessionEvents_OnSessionFinishedEventHandler d) {
-            System.Object obj = this;
-            System.Threading.Monitor.Enter(obj);
+            System.Threading.Monitor.Enter(this);
             try {
                 // Nothing to do when no session handler of any kind is held.
                 if ((this.m_aEventSinkHelpers != null)) {
                     int count = this.m_aEventSinkHelpers.Count;
                     int index = 0;
-                    bool flag;
                     if ((index < count)) {
                         do {
                             _ISelvatroSessionEvents_SinkHelper sinkHelper = ((_ISelvatroSessionEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             // Only helpers created by add_OnSessionFinished can match here.
-                            flag = (sinkHelper.m_OnSessionFinishedDelegate != null);
-                            flag = flag && (sinkHelper.m_OnSessionFinishedDelegate.Equals(d));
-                            if (flag) {
+                            if (((sinkHelper.m_OnSessionFinishedDelegate != null) 
+                                        && sinkHelper.m_OnSessionFinishedDelegate.Equals(d))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 // Finished handlers are removed without touching the connection
@@ -236,7 +228,7 @@ namespace TToolsCOMLib {
                 }
             }
             finally {
-                System.Threading.Monitor.Exit(obj);
+                System.Threading.Monitor.Exit(this);
             }
         }
         
@@ -244,8 +236,7 @@ namespace TToolsCOMLib {
         ///OnSessionProgress Event Hook
         ///</summary>
         public void add_OnSessionProgress(_ISelvatroSessionEvents_OnSessionProgressEventHandler d) {
-            System.Object obj = this;
-            System.Threading.Monitor.Enter(obj);
+            System.Threading.Monitor.Enter(this);
             try {
                 // Lazily resolves the shared connection point on the first session subscription.
                 if ((this.m_ConnectionPoint == null)) {
@@ -261,7 +252,7 @@ namespace TToolsCOMLib {
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
-                System.Threading.Monitor.Exit(obj);
+                System.Threading.Monitor.Exit(this);
             }
         }
         
@@ -269,22 +260,19 @@ namespace TToolsCOMLib {
         ///OnSessionProgress Event Remover
         ///</summary>
         public void remove_OnSessionProgress(_ISelvatroSessionEvents_OnSessionProgressEventHandler d) {
-            System.Object obj = this;
-            System.Threading.Monitor.Enter(obj);
+            System.Threading.Monitor.Enter(this);
             try {
                 // A null list means the connection point was never resolved or has been released.
                 if ((this.m_aEventSinkHelpers != null)) {
                     int count = this.m_aEventSinkHelpers.Count;
                     int index = 0;
-                    bool flag;
                     if ((index < count)) {
                         do {
                             _ISelvatroSessionEvents_SinkHelper sinkHelper = ((_ISelvatroSessionEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             // Helpers for started, finished and status handlers fail this test and
                             // are passed over.
-                            flag = (sinkHelper.m_OnSessionProgressDelegate != null);
-                            flag = flag && (sinkHelper.m_OnSessionProgressDelegate.Equals(d));
-                            if (flag) {
+                            if (((sinkHelper.m_OnSessionProgressDelegate != null) 
+                                        && sinkHelper.m_OnSessionProgressDelegate.Equals(d))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 // Example: progress and status handlers give count 2, so removing
@@ -305,7 +293,7 @@ namespace TToolsCOMLib {
                 }
             }
             finally {
-                System.Threading.Monitor.Exit(obj);
+                System.Threading.Monitor.Exit(this);
             }
         }
         
@@ -313,8 +301,7 @@ namespace TToolsCOMLib {
         ///OnSessionStatus Event Hook
         ///</summary>
         public void add_OnSessionStatus(_ISelvatroSessionEvents_OnSessionStatusEventHandler d) {
-            System.Object obj = this;
-            System.Threading.Monitor.Enter(obj);
+            System.Threading.Monitor.Enter(this);
             try {
                 // First subscription resolves the connection point; later ones reuse it.
                 if ((this.m_ConnectionPoint == null)) {
@@ -331,7 +318,7 @@ namespace TToolsCOMLib {
                 this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally {
-                System.Threading.Monitor.Exit(obj);
+                System.Threading.Monitor.Exit(this);
             }
         }
         
@@ -339,21 +326,18 @@ namespace TToolsCOMLib {
         ///OnSessionStatus Event Remover
         ///</summary>
         public void remove_OnSessionStatus(_ISelvatroSessionEvents_OnSessionStatusEventHandler d) {
-            System.Object obj = this;
-            System.Threading.Monitor.Enter(obj);
+            System.Threading.Monitor.Enter(this);
             try {
                 // The call has no effect if nothing is subscribed.
                 if ((this.m_aEventSinkHelpers != null)) {
                     int count = this.m_aEventSinkHelpers.Count;
                     int index = 0;
-                    bool flag;
                     if ((index < count)) {
                         do {
                             _ISelvatroSessionEvents_SinkHelper sinkHelper = ((_ISelvatroSessionEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                             // Only helpers created for status handlers are compared.
-                            flag = (sinkHelper.m_OnSessionStatusDelegate != null);
-                            flag = flag && (sinkHelper.m_OnSessionStatusDelegate.Equals(d));
-                            if (flag) {
+                            if (((sinkHelper.m_OnSessionStatusDelegate != null) 
+                                        && sinkHelper.m_OnSessionStatusDelegate.Equals(d))) {
                                 this.m_aEventSinkHelpers.RemoveAt(index);
                                 this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 // The connection point survives while any session helper remains
@@ -374,7 +358,7 @@ namespace TToolsCOMLib {
                 }
             }
             finally {
-                System.Threading.Monitor.Exit(obj);
+                System.Threading.Monitor.Exit(this);
             }
         }
         
@@ -423,9 +407,8 @@ namespace TToolsCOMLib {
         /// runs on the finalizer thread.
         /// </summary>
         ~_ISelvatroSessionEvents_EventProvider() {
-            System.Object obj = this;
             // The same lock as add and remove, so no helper is half set up meanwhile.
-            System.Threading.Monitor.Enter(obj);
+            System.Threading.Monitor.Enter(this);
             try {
                 // Null when nothing is held: no handler was added, or the last one was removed.
                 if ((this.m_ConnectionPoint != null)) {
@@ -447,7 +430,7 @@ namespace TToolsCOMLib {
             catch (System.Exception) {
             }
             finally {
-                System.Threading.Monitor.Exit(obj);
+                System.Threading.Monitor.Exit(this);
             }
         }
         
