@@ -41,7 +41,7 @@ namespace TToolsCOMLib {
             // A failure comes back as an exception, for instance when the container has no
             // connection point for this IID. The fields then keep their previous values.
             m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+            m_ConnectionPoint = tmp;
             // Each Init call makes a fresh list, because the old one was set to null together with
             // the connection point.
             m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -451,7 +451,7 @@ namespace TToolsCOMLib {
     /// <summary>ICmdParamsCollection Interface</summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("677F5637-5520-4681-87C7-42FADEE2969B")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     public interface ICmdParamsCollection : global::System.Collections.IEnumerable {
         
         #region IEnumerable implementation
@@ -472,7 +472,7 @@ namespace TToolsCOMLib {
     /// <summary>ICommandsCollection Interface</summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("A3DBBD91-5326-4A12-AAA5-F1C0137EF7B2")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     public interface ICommandsCollection : global::System.Collections.IEnumerable {
         
         #region IEnumerable implementation
@@ -492,7 +492,7 @@ namespace TToolsCOMLib {
     /// <summary>IImportFiltersCollection Interface</summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("468E9F93-5AD6-4BF4-80E4-7A27E3290215")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     public interface IImportFiltersCollection : global::System.Collections.IEnumerable {
         
         #region IEnumerable implementation
@@ -514,7 +514,7 @@ namespace TToolsCOMLib {
     ///Extended properties sets objects.</summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("8E72D0F4-01E6-4AEF-A09B-E164514C79E8")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface IObjectsProperties {
         
         /// <summary>
@@ -572,7 +572,7 @@ namespace TToolsCOMLib {
     /// <summary>IProtection Interface</summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("C1787ECD-25EE-4EA3-89EC-EC1C0CADD36A")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     public interface IProtection {
         
         /// <summary>Recheck Method</summary>
@@ -588,7 +588,7 @@ namespace TToolsCOMLib {
     ///</summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("D5C07F2D-EE0F-4177-A070-FA4337B79CD5")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     public interface ISelvatroCommand {
         
         /// <summary>Execute Method</summary>
@@ -605,7 +605,7 @@ namespace TToolsCOMLib {
     ///</summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("D0585D89-CAB7-431C-A726-CD0B0355A01E")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     public interface ISelvatroImportFilter {
         
         /// <summary>Import Method</summary>
@@ -626,7 +626,7 @@ namespace TToolsCOMLib {
     }
     
     /// <summary>This interface provides methods to manage ICmdParams collection objects.</summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(2)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("TToolsCOMLib._ICmdParamsCollectionEvents\x00\x00")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.GuidAttribute("F653E01A-FA30-4DAD-9290-FAC4311E9DBA")]
@@ -654,7 +654,7 @@ namespace TToolsCOMLib {
     }
     
     /// <summary>This interface provides methods to manage  ICommand objects.</summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(2)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("TToolsCOMLib._ICommandsCollectionEvents\x00\x00")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.GuidAttribute("F3F16E5A-8FBF-48A3-9C97-86103BA34F95")]
@@ -685,7 +685,7 @@ namespace TToolsCOMLib {
     ///This interface provides methods to create and manage
     ///IProtection objects
     ///</summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(2)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("TToolsCOMLib._IProtectionEvents\x00\x00")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.GuidAttribute("4B05DAD2-1C6D-4110-9652-93905EBE2688")]
@@ -709,7 +709,7 @@ namespace TToolsCOMLib {
     ///This interface provides methods to create and manage
     ///commands
     ///</summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(2)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("TToolsCOMLib._ISelvatroCommandEvents\x00\x00")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.GuidAttribute("DBA2731A-D8F6-400F-8608-3C19F2923037")]
@@ -740,7 +740,7 @@ namespace TToolsCOMLib {
     ///This interface provides methods to create and manage
     ///import filters
     ///</summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(2)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("TToolsCOMLib._ISelvatroImportFilterEvents\x00\x00")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.GuidAttribute("6C909262-F6D4-4783-BF49-5C99A7B728B5")]
@@ -761,7 +761,7 @@ namespace TToolsCOMLib {
     }
     
     /// <summary>This interface provides methods to manage ImportFiltersCollection objects.</summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(2)]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("TToolsCOMLib._IImportFiltersCollectionEvents\x00\x00")]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.GuidAttribute("14F6DA9E-996D-4912-9BE8-09EE5349B06D")]

@@ -64,7 +64,7 @@ namespace TToolsCOMLib {
             // Returns the matching connection point through the out parameter; an interface ID the
             // component does not support raises a COMException instead.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref _IAppInitEvents, out pConnectionPoint);
-            this.m_ConnectionPoint = ((IConnectionPoint)(pConnectionPoint));
+            this.m_ConnectionPoint = pConnectionPoint;
             // A fresh, empty list; any earlier list reference is replaced, not cleared.
             this.m_aEventSinkHelpers = new ArrayList();
         }

@@ -63,7 +63,7 @@ namespace TToolsCOMLib {
             // Looks up the connection point for this ID; if the component does not offer it, a
             // COMException is thrown.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref _ICmdParamsCollectionEvents, out pConnectionPoint);
-            this.m_ConnectionPoint = ((IConnectionPoint)(pConnectionPoint));
+            this.m_ConnectionPoint = pConnectionPoint;
             // The helper list comes into existence together with the connection point and starts
             // empty.
             this.m_aEventSinkHelpers = new ArrayList();

@@ -63,7 +63,7 @@ namespace TToolsCOMLib {
             // Asks the component for the connection point with this ID; an unknown ID makes the
             // call throw a COMException.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref _ICommandsCollectionEvents, out pConnectionPoint);
-            this.m_ConnectionPoint = ((IConnectionPoint)(pConnectionPoint));
+            this.m_ConnectionPoint = pConnectionPoint;
             // Created only after the lookup succeeds, so a failed lookup leaves the list unset as
             // well.
             this.m_aEventSinkHelpers = new ArrayList();

@@ -63,7 +63,7 @@ namespace TToolsCOMLib {
             // The container returns the connection point through the out parameter, or throws a
             // COMException if it has none for this ID.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref _IImportFiltersCollectionEvents, out pConnectionPoint);
-            this.m_ConnectionPoint = ((IConnectionPoint)(pConnectionPoint));
+            this.m_ConnectionPoint = pConnectionPoint;
             // An empty helper list is created only once the connection point is known.
             this.m_aEventSinkHelpers = new ArrayList();
         }

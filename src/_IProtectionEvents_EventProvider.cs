@@ -63,7 +63,7 @@ namespace TToolsCOMLib {
             // If the container has no connection point for this ID, the call fails with a
             // COMException and neither field below is set.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref _IProtectionEvents, out pConnectionPoint);
-            this.m_ConnectionPoint = ((IConnectionPoint)(pConnectionPoint));
+            this.m_ConnectionPoint = pConnectionPoint;
             // The list is created together with the connection point, so either both are set or
             // neither is.
             this.m_aEventSinkHelpers = new ArrayList();

@@ -64,7 +64,7 @@ namespace TToolsCOMLib {
             // Fails with a COMException if the component exposes no such connection point;
             // m_ConnectionPoint then stays null and the calling add method passes the error on.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref _ISelvatroCommandEvents, out pConnectionPoint);
-            this.m_ConnectionPoint = ((IConnectionPoint)(pConnectionPoint));
+            this.m_ConnectionPoint = pConnectionPoint;
             // Created alongside the connection point; the remove methods treat a null list as
             // having nothing to detach.
             this.m_aEventSinkHelpers = new ArrayList();

@@ -63,7 +63,7 @@ namespace TToolsCOMLib {
             // A missing connection point for this ID raises a COMException instead of returning
             // null.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref _ISelvatroImportFilterEvents, out pConnectionPoint);
-            this.m_ConnectionPoint = ((IConnectionPoint)(pConnectionPoint));
+            this.m_ConnectionPoint = pConnectionPoint;
             // The list is set only after the connection point lookup succeeds, so the two stay
             // paired.
             this.m_aEventSinkHelpers = new ArrayList();

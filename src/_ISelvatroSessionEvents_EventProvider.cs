@@ -66,7 +66,7 @@ namespace TToolsCOMLib {
             // Throws a COMException if the component has no connection point for this ID, in which
             // case the add that called Init fails and nothing is subscribed.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref _ISelvatroSessionEvents, out pConnectionPoint);
-            this.m_ConnectionPoint = ((IConnectionPoint)(pConnectionPoint));
+            this.m_ConnectionPoint = pConnectionPoint;
             // The helper list starts empty whenever a connection point is newly resolved.
             this.m_aEventSinkHelpers = new ArrayList();
         }
