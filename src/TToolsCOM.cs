@@ -214,11 +214,11 @@ namespace TToolsCOMLib
         /// Handlers must not assume the two session identities are comparable.
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [DispIdAttribute(1)]
+        [DispIdAttribute((int)__MIDL___MIDL_itf_TToolsCOM_0001_0074_0001.DISPID_TSESSNEVENT_STARTED)]
         void OnSessionStarted([MarshalAs(UnmanagedType.IDispatch)] object pSender);
 
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [DispIdAttribute(2)]
+        [DispIdAttribute((int)__MIDL___MIDL_itf_TToolsCOM_0001_0074_0001.DISPID_TSESSNEVENT_FINISHED)]
         void OnSessionFinished([MarshalAs(UnmanagedType.IDispatch)] object pSender, int nErrCode);
 
         /// <summary>
@@ -226,11 +226,11 @@ namespace TToolsCOMLib
         /// between the two must widen or check the range.
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [DispIdAttribute(3)]
+        [DispIdAttribute((int)__MIDL___MIDL_itf_TToolsCOM_0001_0074_0001.DISPID_TSESSNEVENT_PROGRESS)]
         void OnSessionProgress(int Val);
 
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [DispIdAttribute(4)]
+        [DispIdAttribute((int)__MIDL___MIDL_itf_TToolsCOM_0001_0074_0001.DISPID_TSESSNEVENT_STATUS)]
         void OnSessionStatus([MarshalAs(UnmanagedType.BStr)] string Val);
     }
     
@@ -258,8 +258,8 @@ namespace TToolsCOMLib
     }
 
     /// <summary>
-    /// These values duplicate the DispIds of _ISelvatroSessionEvents. Renumbering either side alone
-    /// would route events to the wrong handler.
+    /// The DispIds of _ISelvatroSessionEvents, whose members take them from here. Renumbering one
+    /// would route its event to the wrong handler.
     /// </summary>
     public enum __MIDL___MIDL_itf_TToolsCOM_0001_0074_0001
     {
