@@ -33,7 +33,7 @@ namespace TToolsCOMLib
         void OnSessionEnded([InAttribute()] [ComAliasNameAttribute("TToolsCOMLib.INT_PTR")] long sess, [InAttribute()] int lRes);
 
         /// <summary>
-        /// bPercent is a byte, so the range is 0 to 255. The shown code does not clamp it to 100.
+        /// bPercent is a byte, so the range is 0 to 255. Nothing here clamps it to 100.
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [DispIdAttribute(4)]
